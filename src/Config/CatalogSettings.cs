@@ -1,0 +1,83 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Microsoft.Win32;
+
+namespace CatalogWELRIRIO.Config
+{
+    /// <summary>
+    /// The catalog's settings, kept in the registry under HKEY_CURRENT_USER\Software\Catalog WELRIRIO
+    /// under the names the callers save them with, and read back from there when first used.
+    /// </summary>
+    public static class CatalogSettings
+    {
+        const string KeyPath = @"Software\Catalog WELRIRIO";
+
+        public static string WelririoPath = ReadString("WelririoPath");
+        public static string WelririoArguments = ReadString("WelririoArguments");
+        public static string WelririoProcessName = ReadString("WelririoProcessName");
+        public static string Password = ReadString("Password");
+        public static string PasswordMissBooks = ReadString("PasswordMissBooks");
+        public static bool FirstFlag = ReadString("FirstFlag") == bool.TrueString;
+        public static bool SecondFlag = ReadString("Disable3A") == bool.TrueString;
+        public static List<string> PrimaryValues = ReadList(LiteralStrings.ResourceLookup.GetString(3012));
+        public static List<string> SecondaryValues = ReadList(LiteralStrings.ResourceLookup.GetString(2974));
+        public static List<string> TertiaryValues = ReadList(LiteralStrings.ResourceLookup.GetString(3046));
+        public static List<DateTime[]> DateRanges = ReadDateRanges("timePeriods");
+        static string credential = ReadString(LiteralStrings.ResourceLookup.GetString(2910));
+        static string backupKey = ReadString(LiteralStrings.ResourceLookup.GetString(2934));
+
+        public static string GetCredential() { return credential; }
+        public static void SetCredential(string value) { credential = value; }
+        public static string GetBackupKey() { return backupKey; }
+        public static void SetBackupKey(string value) { backupKey = value; }
+
+        public static string ReadString(string name)
+        {
+            using (RegistryKey key = Registry.CurrentUser.OpenSubKey(KeyPath))
+                return key == null ? "" : Convert.ToString(key.GetValue(name, ""));
+        }
+
+        static List<string> ReadList(string name)
+        {
+            using (RegistryKey key = Registry.CurrentUser.OpenSubKey(KeyPath))
+                return new List<string>(key?.GetValue(name) as string[] ?? new string[0]);
+        }
+
+        // Each period is stored as its start and end ticks, one after the other.
+        static List<DateTime[]> ReadDateRanges(string name)
+        {
+            List<string> ticks = ReadList(name);
+            List<DateTime[]> ranges = new List<DateTime[]>();
+            for (int i = 0; i + 1 < ticks.Count; i += 2)
+                ranges.Add(new DateTime[] { new DateTime(long.Parse(ticks[i])), new DateTime(long.Parse(ticks[i + 1])) });
+            return ranges;
+        }
+
+        static void Save(string name, object value, RegistryValueKind kind)
+        {
+            using (RegistryKey key = Registry.CurrentUser.CreateSubKey(KeyPath))
+                key.SetValue(name, value, kind);
+        }
+
+        public static void SaveSetting(string value, string name)
+        {
+            Save(name, value ?? "", RegistryValueKind.String);
+        }
+
+        public static void SaveSetting(bool value, string name)
+        {
+            Save(name, value.ToString(), RegistryValueKind.String);
+        }
+
+        public static void SaveSetting(List<string> value, string name)
+        {
+            Save(name, value.ToArray(), RegistryValueKind.MultiString);
+        }
+
+        public static void SaveSetting(List<DateTime[]> value, string name)
+        {
+            Save(name, value.SelectMany(range => range).Select(time => time.Ticks.ToString()).ToArray(), RegistryValueKind.MultiString);
+        }
+    }
+}
