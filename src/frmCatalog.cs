@@ -16,13 +16,14 @@ namespace CatalogWELRIRIO
         [System.Runtime.InteropServices.DllImport("user32.dll", EntryPoint = "ShowWindow")]       
         public static extern bool ShowWindow(int hwnd, int nCmdShow);
         public const int SW_SHOW = 5;
+        public const int SW_HIDE = 0;
 
         bool isSearchVisible = true;
         int dataGridFirstColCount = 0;
         List<int> WelririoWindows = new List<int>();
         private IntPtr MenuHandle = IntPtr.Zero;
         DataTable dataTable = new DataTable();
-        OleDbDataAdapter dataAdapter = new OleDbDataAdapter("", DatabaseSettings.Connection.ConnectionString);
+        OleDbDataAdapter dataAdapter = new OleDbDataAdapter("", DatabaseSettings.Database.Connection);
         /// <summary>
         /// This starts as a detached TextBox so that keyboard handlers never see null before any
         /// field has been entered.
@@ -52,7 +53,6 @@ namespace CatalogWELRIRIO
             missBookColumn.Visible = CatalogSettings.FirstFlag;
             dataAdapter.SelectCommand.CommandText = CatalogSettings.GetCredential();
             btn_Search.Visible = true;
-            dataGridViewBooks.DataSource = dataTable;
             try
             {
                 dataAdapter.Fill(dataTable);
@@ -117,6 +117,8 @@ namespace CatalogWELRIRIO
 
                 }
 
+                // Bound once the table holds all its columns, so that the grid shows each of them.
+                dataGridViewBooks.DataSource = dataTable;
                 // The hiding loop starts one past the original column count because the miss-book
                 // button column added in Load sits in front of the bound columns. The grid then
                 // holds one more column than the table, and every appended shadow column falls at
@@ -127,6 +129,7 @@ namespace CatalogWELRIRIO
             }
             catch 
             {
+                dataGridViewBooks.DataSource = dataTable;
                 btn_Search.Visible = false;
                 btn_Refresh.Visible = false;
                 return;
@@ -233,7 +236,7 @@ namespace CatalogWELRIRIO
             {
                 dummy += s + "144422812105" + @" like '" + Clean(txt_AuthorName.Text) + "%'        and ";
             }
-            dummy = dummy.Substring(0, dummy.Length - 4) + ")";
+            dummy = dummy.Substring(0, dummy.Length - 4) + "))";
             dataTable.DefaultView.RowFilter = dummy;
             dataGridViewBooks.DataSource = dataTable;
             for (int j = dataGridFirstColCount + 1; j < dataGridViewBooks.Columns.Count; j++)
@@ -512,6 +515,22 @@ namespace CatalogWELRIRIO
                 switchToWelririoBtn.Image = CatalogWELRIRIO.Properties.Resources.Welririo_image;
                 timer1.Enabled = true;
                 RefreshWelririoWindows();
+            }
+        }
+        // Hides the main windows of the running Welririo processes and remembers each handle once,
+        // so that the shrink branch of ChangeSize() can show them again.
+        void RefreshWelririoWindows()
+        {
+            if (CatalogSettings.WelririoProcessName.Length == 0)
+                return;
+            foreach (Process p in Process.GetProcessesByName(CatalogSettings.WelririoProcessName))
+            {
+                int handle = p.MainWindowHandle.ToInt32();
+                if (handle == 0)
+                    continue;
+                ShowWindow(handle, SW_HIDE);
+                if (!WelririoWindows.Contains(handle))
+                    WelririoWindows.Add(handle);
             }
         }
         void timerFront_Tick(object sender, EventArgs e)
