@@ -74,6 +74,7 @@ namespace CatalogWELRIRIO
             CatalogSettings.SaveSetting(CatalogSettings.Password, "Password");
             CatalogSettings.SaveSetting(CatalogSettings.PasswordMissBooks, "PasswordMissBooks");
             CatalogSettings.SaveSetting(CatalogSettings.SecondFlag, "Disable3A");
+            CatalogSettings.SaveSetting(CatalogSettings.FirstFlag, "FirstFlag");
             CatalogSettings.DateRanges.Clear();
             if (chk3A.Checked)
             {
