@@ -97,7 +97,7 @@ public class Kiosk : IDisposable
     {
         WhenShown(f => f.GetType().Name == "MessageBoxForm", box =>
         {
-            message?.Invoke(string.Join("|", box.Controls.Cast<Control>().Select(c => c.Text)));
+            message?.Invoke(Get<string>(box, "msgbox_text")); // Mono's MessageBoxForm paints its text
             box.Controls.OfType<Button>().First(b => b.Text == button).PerformClick();
         });
     }
