@@ -1,0 +1,101 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using CatalogWELRIRIO;
+using CatalogWELRIRIO.Config;
+using CatalogWELRIRIO.LiteralStrings;
+using Microsoft.Win32;
+using Xunit;
+
+public class ManagerTests : Kiosk
+{
+    const string Run = @"HKEY_CURRENT_USER\Software\Microsoft\Windows\CurrentVersion\Run";
+    static readonly DateTime Start3A = new DateTime(2026, 1, 1, 8, 0, 0), End3A = new DateTime(2026, 1, 1, 9, 30, 0);
+    static readonly DateTime Start2A = new DateTime(2026, 1, 1, 12, 0, 0), End2A = new DateTime(2026, 1, 1, 14, 15, 0);
+
+    [Fact]
+    public void ManagementScreenOpensOnItsPasswordAndSavesEveryField()
+    {
+        Registry.SetValue(Run, "Catalog WELRIRIO", "");
+        frmCatalog catalog = Open();
+        CatalogSettings.WelririoPath = "/opt/welririo.exe";
+        CatalogSettings.WelririoProcessName = "welririo";
+        TextBox number = Get<TextBox>(catalog, "txt_BookNumber");
+        bool opened = false;
+        WhenShown<frmManager>(manager => opened = true);
+        number.Text = Password.Substring(1);
+        Assert.False(opened);
+
+        string shown = null;
+        WhenShown<frmManager>(manager =>
+        {
+            shown = Get<TextBox>(manager, "txtWelririoPath").Text + "|" + Get<TextBox>(manager, "txtProcessName").Text + "|" + Get<TextBox>(manager, "txtWelririoPassword").Text;
+            Get<TextBox>(manager, "txtCommandLine").Text = "-kiosk";
+            Get<CheckBox>(manager, "checkBox1").Checked = false;
+            Get<CheckBox>(manager, "chkPutMissingBooksInContainer").Checked = true;
+            Get<CheckBox>(manager, "chk3A").Checked = true;
+            Get<DateTimePicker>(manager, "time3AStart").Value = Start3A;
+            Get<DateTimePicker>(manager, "time3AEnd").Value = End3A;
+            Get<CheckBox>(manager, "chk2A").Checked = true;
+            Get<DateTimePicker>(manager, "time2AStart").Value = Start2A;
+            Get<DateTimePicker>(manager, "time2AEnd").Value = End2A;
+            Get<CheckBox>(manager, "chkRunAtStartUp").Checked = true;
+            Get<Button>(manager, "btnSave").PerformClick();
+        });
+        number.Text = Password;
+
+        Assert.Equal("", number.Text);
+        Assert.Equal("/opt/welririo.exe|welririo|" + Password, shown);
+        Assert.Equal("-kiosk", CatalogSettings.ReadString("WelririoArguments"));
+        Assert.Equal("False", CatalogSettings.ReadString("FirstFlag"));
+        Assert.Equal("True", CatalogSettings.ReadString("Disable3A"));
+        Assert.Equal("\"" + Application.ExecutablePath + "\" /autorun", Registry.GetValue(Run, "Catalog WELRIRIO", null));
+
+        frmManager again = new frmManager();
+        again.Show();
+        Assert.Equal("-kiosk", Get<TextBox>(again, "txtCommandLine").Text);
+        Assert.False(Get<CheckBox>(again, "checkBox1").Checked);
+        Assert.True(Get<CheckBox>(again, "chkPutMissingBooksInContainer").Checked);
+        Assert.Equal(new[] { Start3A, End3A, Start2A, End2A },
+            new[] { "time3AStart", "time3AEnd", "time2AStart", "time2AEnd" }.Select(p => Get<DateTimePicker>(again, p).Value));
+        Assert.False(Get<CheckBox>(again, "chk1A").Checked);
+        Assert.True(Get<CheckBox>(again, "chkRunAtStartUp").Checked);
+        Get<CheckBox>(again, "chkRunAtStartUp").Checked = false;
+        Get<Button>(again, "btnSave").PerformClick();
+        Assert.Null(Registry.GetValue(Run, "Catalog WELRIRIO", null));
+
+        WhenShown<frmManager>(manager =>
+        {
+            Get<TextBox>(manager, "txtCommandLine").Text = "-other";
+            Get<Button>(manager, "btnCancel").PerformClick();
+        });
+        number.Text = Password;
+        Assert.Equal("-kiosk", CatalogSettings.WelririoArguments);
+        Assert.Equal("-kiosk", CatalogSettings.ReadString("WelririoArguments"));
+    }
+
+    [Fact]
+    public void SettingsScreenRefusesOkWithNoColumnAndClosesOnExit()
+    {
+        frmCatalog catalog = Open();
+        string message = null;
+        bool stayed = false;
+        WhenShown<frmManager>(manager =>
+        {
+            WhenShown<frmSettings>(settings =>
+            {
+                Answer("OK", text => message = text);
+                Get<Button>(settings, "btnOK").PerformClick();
+                stayed = settings.Visible;
+                Get<Button>(settings, "btnExit").PerformClick();
+            });
+            Get<Button>(manager, "btnTest").PerformClick();
+        });
+
+        Get<TextBox>(catalog, "txt_BookNumber").Text = Password;
+
+        Assert.Equal(ResourceLookup.GetString(2606), message);
+        Assert.True(stayed);
+        Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is frmSettings || f is frmManager);
+    }
+}
