@@ -17,6 +17,7 @@ public class ManagerTests : Kiosk
     public void ManagementScreenOpensOnItsPasswordAndSavesEveryField()
     {
         Registry.SetValue(Run, "Catalog WELRIRIO", "");
+        Registry.CurrentUser.DeleteSubKeyTree(@"Software\Catalog WELRIRIO", false);
         frmCatalog catalog = Open();
         CatalogSettings.WelririoPath = "/opt/welririo.exe";
         CatalogSettings.WelririoProcessName = "welririo";
