@@ -11,7 +11,8 @@ namespace CatalogWELRIRIO
         public backGround()
         {
             this.FormBorderStyle = FormBorderStyle.None;
-            this.WindowState = FormWindowState.Maximized;
+            this.StartPosition = FormStartPosition.Manual;
+            this.Bounds = Screen.PrimaryScreen.Bounds;
             this.BackColor = SystemColors.InactiveCaptionText;
             this.ShowInTaskbar = false;
             this.Name = "backGround";
