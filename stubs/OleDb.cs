@@ -11,15 +11,6 @@ namespace System.Data.OleDb
     {
         readonly SqliteConnection sqlite = new SqliteConnection();
 
-        public OleDbConnection()
-        {
-        }
-
-        public OleDbConnection(string connectionString)
-        {
-            ConnectionString = connectionString;
-        }
-
         public string ConnectionString { get; set; }
 
         // The connection string is handed on while the connection is closed, so that a string
@@ -63,11 +54,6 @@ namespace System.Data.OleDb
         public OleDbDataAdapter()
         {
             SelectCommand = new OleDbCommand();
-        }
-
-        public OleDbDataAdapter(string selectCommandText, string selectConnectionString)
-            : this(selectCommandText, new OleDbConnection(selectConnectionString))
-        {
         }
 
         public OleDbDataAdapter(string selectCommandText, OleDbConnection selectConnection)

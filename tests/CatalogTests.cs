@@ -34,7 +34,7 @@ public class CatalogTests : Kiosk
         CatalogSettings.SetCredential(query);
         CatalogSettings.SetBackupKey("SELECT name FROM lists");
         if (connection != null)
-            CatalogWELRIRIO.Config.DatabaseSettings.Database.Connection.ConnectionString = connection;
+            DatabaseSettings.Database.Connection.ConnectionString = connection;
 
         frmCatalog catalog = Open();
 

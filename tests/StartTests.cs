@@ -8,7 +8,7 @@ using Xunit;
 public class StartTests : Kiosk
 {
     [Fact]
-    public void CatalogOpensMaximizedOverItsBackground()
+    public void CatalogOpensOverItsBackground()
     {
         frmCatalog catalog = Open();
 
