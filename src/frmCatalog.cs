@@ -52,7 +52,7 @@ namespace CatalogWELRIRIO
             dataGridViewBooks.AllowUserToResizeColumns = CatalogSettings.SecondFlag;
             missBookColumn.Visible = CatalogSettings.FirstFlag;
             dataAdapter.SelectCommand.CommandText = CatalogSettings.GetCredential();
-            btn_Search.Visible = true;
+            btn_Search.Visible = isSearchVisible = true;
             try
             {
                 dataAdapter.Fill(dataTable);
@@ -130,7 +130,7 @@ namespace CatalogWELRIRIO
             catch 
             {
                 dataGridViewBooks.DataSource = dataTable;
-                btn_Search.Visible = false;
+                btn_Search.Visible = isSearchVisible = false;
                 btn_Refresh.Visible = false;
                 return;
             }
@@ -211,8 +211,9 @@ namespace CatalogWELRIRIO
                 x = x.Replace(c.ToString(), "");
             }
             // Quotes are doubled because the value ends up inside a single-quoted RowFilter
-            // literal. The removed characters are stripped rather than escaped.
-            return x.Trim().Replace("'", "''");
+            // literal, and brackets are escaped as "[[]" and "[]]" for its LIKE pattern. The
+            // removed characters are stripped rather than escaped.
+            return System.Text.RegularExpressions.Regex.Replace(x.Trim(), @"[\[\]]", "[$0]").Replace("'", "''");
         }
         void Search()
         {

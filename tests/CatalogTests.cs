@@ -1,6 +1,7 @@
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using CatalogWELRIRIO;
@@ -41,6 +42,18 @@ public class CatalogTests : Kiosk
         Assert.True(catalog.Visible);
         Assert.Equal(0, Get<DataGridView>(catalog, "dataGridViewBooks").Rows.Count);
         Assert.False(Get<Button>(catalog, "btn_Refresh").Visible);
+    }
+
+    [Fact]
+    public void SearchTextWithBracketsMatchesTheRowThatHoldsThem()
+    {
+        frmCatalog catalog = Open();
+        string text = (string)typeof(frmCatalog).GetMethod("Clean", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(catalog, new object[] { "[Stone]" });
+        DataView view = Get<DataTable>(catalog, "dataTable").DefaultView;
+
+        view.RowFilter = "title144422812105 like '" + text + "%'"; // as Search() filters each shadow column
+
+        Assert.Equal(new[] { "C3" }, view.Cast<DataRowView>().Select(r => r["code"]));
     }
 
     [Fact]

@@ -31,7 +31,7 @@ public class Kiosk : IDisposable
             connection.Open();
             SqliteCommand command = connection.CreateCommand();
             command.CommandText = "CREATE TABLE books (code TEXT, number TEXT, title TEXT, author TEXT, pages INTEGER);" +
-                "INSERT INTO books VALUES ('A1', '12-3م', 'Sea-Sky', 'Ali', 100), ('B2', '45-6', 'Sand', 'Omar', 200), ('C3', '78م', 'Stone', 'Ali', 300);" +
+                "INSERT INTO books VALUES ('A1', '12-3م', 'Sea-Sky', 'Ali', 100), ('B2', '45-6', 'Sand', 'Omar', 200), ('C3', '78م', '[Stone]', 'Ali', 300);" +
                 "CREATE TABLE lists (name TEXT); INSERT INTO lists VALUES ('new'), ('old');";
             command.ExecuteNonQuery();
         }
