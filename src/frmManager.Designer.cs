@@ -80,13 +80,25 @@ namespace CatalogWELRIRIO
             {
                 CatalogSettings.DateRanges.Add(new DateTime[] { time3AStart.Value, time3AEnd.Value });
             }
+            else
+            {
+                CatalogSettings.DateRanges.Add(new DateTime[0]);
+            }
             if (chk2A.Checked)
             {
                 CatalogSettings.DateRanges.Add(new DateTime[] { time2AStart.Value, time2AEnd.Value });
             }
+            else
+            {
+                CatalogSettings.DateRanges.Add(new DateTime[0]);
+            }
             if (chk1A.Checked)
             {
                 CatalogSettings.DateRanges.Add(new DateTime[] { time1AStart.Value, time1AEnd.Value });
+            }
+            else
+            {
+                CatalogSettings.DateRanges.Add(new DateTime[0]);
             }
             CatalogSettings.SaveSetting(CatalogSettings.DateRanges, "timePeriods");
             if (chkRunAtStartUp.Checked)
@@ -105,6 +117,7 @@ namespace CatalogWELRIRIO
                     catch
                     {
                     }
+                    runKey.Close();
                 }
             }
             base.DialogResult = DialogResult.OK;
@@ -138,6 +151,8 @@ namespace CatalogWELRIRIO
             foreach (DateTime[] timeArray in CatalogSettings.DateRanges)
             {
                 num++;
+                if (timeArray.Length == 0)
+                    continue;
                 switch (num)
                 {
                     case 1:

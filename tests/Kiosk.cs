@@ -47,6 +47,7 @@ public class Kiosk : IDisposable
         CatalogSettings.WelririoProcessName = "";
         CatalogSettings.FirstFlag = true;
         CatalogSettings.SecondFlag = false;
+        CatalogSettings.DateRanges = new List<DateTime[]>();
         File.Delete(Path.Combine(Dir, "missbooks.xml"));
         File.WriteAllText(Path.Combine(Dir, "convers.xml"), "<columns />");
     }

@@ -62,8 +62,14 @@ public class ManagerTests : Kiosk
         Assert.False(Get<CheckBox>(again, "chk1A").Checked);
         Assert.True(Get<CheckBox>(again, "chkRunAtStartUp").Checked);
         Get<CheckBox>(again, "chkRunAtStartUp").Checked = false;
+        Get<CheckBox>(again, "chk3A").Checked = false;
         Get<Button>(again, "btnSave").PerformClick();
         Assert.Null(Registry.GetValue(Run, "Catalog WELRIRIO", null));
+        frmManager third = new frmManager();
+        third.Show();
+        Assert.Equal(new[] { false, true }, new[] { "chk3A", "chk2A" }.Select(c => Get<CheckBox>(third, c).Checked));
+        Assert.Equal(new[] { Start2A, End2A }, new[] { "time2AStart", "time2AEnd" }.Select(p => Get<DateTimePicker>(third, p).Value));
+        third.Close();
 
         WhenShown<frmManager>(manager =>
         {
@@ -99,4 +105,5 @@ public class ManagerTests : Kiosk
         Assert.True(stayed);
         Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is frmSettings || f is frmManager);
     }
+
 }

@@ -44,14 +44,12 @@ namespace CatalogWELRIRIO.Config
                 return new List<string>(key?.GetValue(name) as string[] ?? new string[0]);
         }
 
-        // Each period is stored as its start and end ticks, one after the other.
+        // Each period is stored as one string, its start and end ticks; a period left out, as an empty
+        // string, which Mono's registry reads back as null.
         static List<DateTime[]> ReadDateRanges(string name)
         {
-            List<string> ticks = ReadList(name);
-            List<DateTime[]> ranges = new List<DateTime[]>();
-            for (int i = 0; i + 1 < ticks.Count; i += 2)
-                ranges.Add(new DateTime[] { new DateTime(long.Parse(ticks[i])), new DateTime(long.Parse(ticks[i + 1])) });
-            return ranges;
+            return ReadList(name).Select(range => (range ?? "").Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)
+                .Select(ticks => new DateTime(long.Parse(ticks))).ToArray()).ToList();
         }
 
         static void Save(string name, object value, RegistryValueKind kind)
@@ -77,7 +75,7 @@ namespace CatalogWELRIRIO.Config
 
         public static void SaveSetting(List<DateTime[]> value, string name)
         {
-            Save(name, value.SelectMany(range => range).Select(time => time.Ticks.ToString()).ToArray(), RegistryValueKind.MultiString);
+            Save(name, value.Select(range => string.Join(" ", range.Select(time => time.Ticks))).ToArray(), RegistryValueKind.MultiString);
         }
     }
 }
