@@ -114,7 +114,7 @@ namespace CatalogWELRIRIO {
             foreach (object item in this.lstColumns.CheckedItems) {
                 query = query + item.ToString() + LiteralStrings.ResourceLookup.GetString(2806);
             }
-            query = query.Substring(0, query.Length - 3);
+            query = query.Substring(0, query.Length - LiteralStrings.ResourceLookup.GetString(2806).Length);
             query = query + LiteralStrings.ResourceLookup.GetString(2818) + this.cboExtName.Text + LiteralStrings.ResourceLookup.GetString(2836);
             CatalogSettings.SetCredential(query);
             
@@ -124,7 +124,7 @@ namespace CatalogWELRIRIO {
                 hasListColumns = true;
                 query = query + item.ToString() + LiteralStrings.ResourceLookup.GetString(2806);
             }
-            query = query.Substring(0, query.Length - 2);
+            query = query.Substring(0, query.Length - LiteralStrings.ResourceLookup.GetString(2806).Length);
             query = query + LiteralStrings.ResourceLookup.GetString(2844) + this.cboListName.Text + LiteralStrings.ResourceLookup.GetString(2860);
             if (!hasListColumns) {
                 query = string.Empty;
@@ -190,6 +190,9 @@ namespace CatalogWELRIRIO {
             this.tbl = new DataTable();
             this.dataAdapter.Fill(this.tbl);
             this.lstColumns.Items.Clear();
+            this.lstElemColumns.Items.Clear();
+            this.lstFixColumns.Items.Clear();
+            this.lstVarColumns.Items.Clear();
             foreach (DataColumn column in this.tbl.Columns) {
                 this.lstColumns.Items.Add(column.ToString());
             }

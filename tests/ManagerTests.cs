@@ -1,5 +1,7 @@
 using System;
+using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using CatalogWELRIRIO;
 using CatalogWELRIRIO.Config;
@@ -106,4 +108,36 @@ public class ManagerTests : Kiosk
         Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is frmSettings || f is frmManager);
     }
 
+    [Fact]
+    public void SettingsScreenSavesTheQueriesOfTheCheckedColumns()
+    {
+        frmSettings settings = new frmSettings();
+        settings.Show();
+        // What choosing a table leaves behind; the hidden query that reads it can't run here.
+        DataTable table = new DataTable();
+        table.Columns.Add("code");
+        table.Columns.Add("title");
+        table.Columns.Add("author");
+        table.Columns.Add("pages", typeof(int));
+        typeof(frmSettings).GetField("tbl", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(settings, table);
+        CheckedListBox columns = Get<CheckedListBox>(settings, "lstColumns");
+        foreach (DataColumn column in table.Columns)
+            columns.SetItemChecked(columns.Items.Add(column.ColumnName), true);
+        Get<CheckedListBox>(settings, "lstFixColumns").SetItemChecked(0, true);
+        Get<CheckedListBox>(settings, "lstElemColumns").SetItemChecked(1, true);
+        Get<CheckedListBox>(settings, "lstVarColumns").SetItemChecked(2, true);
+        Get<CheckedListBox>(settings, "lstListColumns").Items.Add("name", true);
+        string message = null;
+        Answer("OK", text => message = text);
+
+        Get<Button>(settings, "btnOK").PerformClick();
+
+        Assert.Equal(ResourceLookup.GetString(3074), message);
+        Assert.Equal(3, Get<CheckedListBox>(settings, "lstVarColumns").Items.Count);
+        string separator = ResourceLookup.GetString(2806);
+        Assert.Equal(ResourceLookup.GetString(2786) + "code" + separator + "title" + separator + "author" + separator + "pages"
+            + ResourceLookup.GetString(2818) + ResourceLookup.GetString(2836), CatalogSettings.GetCredential());
+        Assert.Equal(ResourceLookup.GetString(2786) + "name" + ResourceLookup.GetString(2844) + ResourceLookup.GetString(2860), CatalogSettings.GetBackupKey());
+        Assert.Equal(new[] { "code", "title", "author" }, CatalogSettings.PrimaryValues.Concat(CatalogSettings.SecondaryValues).Concat(CatalogSettings.TertiaryValues));
+    }
 }
