@@ -24,11 +24,11 @@ namespace CatalogWELRIRIO
         private System.Windows.Forms.TextBox txtWelririoPassword;
         private System.Windows.Forms.Label label41;
         private System.Windows.Forms.Button btnCancel;
-        private System.Windows.Forms.Button button2;
-        private System.Windows.Forms.CheckBox checkBox1;
+        private System.Windows.Forms.Button btnShowPassword;
+        private System.Windows.Forms.CheckBox chkShowMissBookColumn;
         private System.Windows.Forms.Label label11;
-        private System.Windows.Forms.TextBox textBox16;
-        private System.Windows.Forms.Button button21;
+        private System.Windows.Forms.TextBox txtPasswordMissBooks;
+        private System.Windows.Forms.Button btnShowPasswordMissBooks;
         private System.Windows.Forms.CheckBox chkPutMissingBooksInContainer;
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.CheckBox chk1A;
@@ -53,21 +53,21 @@ namespace CatalogWELRIRIO
             this.InitializeComponent();
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnTest_Click(object sender, EventArgs e)
         {
             frmSettings ef = new frmSettings();
             base.DialogResult = ef.ShowDialog(this);
         }
 
-        private void btnTest_Click(object sender, EventArgs e)
+        private void btnSave_Click(object sender, EventArgs e)
         {
             CatalogSettings.WelririoPath = txtWelririoPath.Text;
             CatalogSettings.WelririoArguments = txtCommandLine.Text;
             CatalogSettings.WelririoProcessName = txtProcessName.Text;
             CatalogSettings.Password = txtWelririoPassword.Text;
-            CatalogSettings.PasswordMissBooks = textBox16.Text;
+            CatalogSettings.PasswordMissBooks = txtPasswordMissBooks.Text;
             CatalogSettings.SecondFlag = chkPutMissingBooksInContainer.Checked;
-            CatalogSettings.FirstFlag = checkBox1.Checked;
+            CatalogSettings.FirstFlag = chkShowMissBookColumn.Checked;
             CatalogSettings.SaveSetting(CatalogSettings.WelririoPath, "WelririoPath");
             CatalogSettings.SaveSetting(CatalogSettings.WelririoArguments, "WelririoArguments");
             CatalogSettings.SaveSetting(CatalogSettings.WelririoProcessName, "WelririoProcessName");
@@ -124,7 +124,7 @@ namespace CatalogWELRIRIO
             base.Close();
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void btnBrowse_Click(object sender, EventArgs e)
         {
             if (Directory.Exists(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFilesX86) + @"\RalbeNix\KlikHotelLobby"))
             {
@@ -144,8 +144,8 @@ namespace CatalogWELRIRIO
             this.txtCommandLine.Text = CatalogSettings.WelririoArguments;
             this.txtProcessName.Text = CatalogSettings.WelririoProcessName;
             this.txtWelririoPassword.Text = CatalogSettings.Password;
-            this.textBox16.Text = CatalogSettings.PasswordMissBooks;
-            this.checkBox1.Checked = CatalogSettings.FirstFlag;
+            this.txtPasswordMissBooks.Text = CatalogSettings.PasswordMissBooks;
+            this.chkShowMissBookColumn.Checked = CatalogSettings.FirstFlag;
             this.chkPutMissingBooksInContainer.Checked = CatalogSettings.SecondFlag;
             int num = 0;
             foreach (DateTime[] timeArray in CatalogSettings.DateRanges)
@@ -189,7 +189,7 @@ namespace CatalogWELRIRIO
             this.btnSave.Enabled = true;
         }
 
-        private void txtProcessName_TextChanged(object sender, EventArgs e)
+        private void label41_Click(object sender, EventArgs e)
         {
         }
 
@@ -198,32 +198,32 @@ namespace CatalogWELRIRIO
             this.txtWelririoPassword.UseSystemPasswordChar = !this.txtWelririoPassword.UseSystemPasswordChar;
         }
 
-        private void btnTestPassword_MouseDown(object sender, MouseEventArgs e)
+        private void btnShowPassword_MouseDown(object sender, MouseEventArgs e)
         {
             this.txtWelririoPassword.UseSystemPasswordChar = false;
         }
 
-        private void btnTestPassword_MouseUp(object sender, MouseEventArgs e)
+        private void btnShowPassword_MouseUp(object sender, MouseEventArgs e)
         {
             this.txtWelririoPassword.UseSystemPasswordChar = true;
         }
 
-        private void button21_MouseDown(object sender, MouseEventArgs e)
+        private void btnShowPasswordMissBooks_MouseDown(object sender, MouseEventArgs e)
         {
-            this.textBox16.UseSystemPasswordChar = false;
+            this.txtPasswordMissBooks.UseSystemPasswordChar = false;
         }
 
-        private void button21_MouseUp(object sender, MouseEventArgs e)
+        private void btnShowPasswordMissBooks_MouseUp(object sender, MouseEventArgs e)
         {
-            this.textBox16.UseSystemPasswordChar = true;
+            this.txtPasswordMissBooks.UseSystemPasswordChar = true;
         }
 
-        private void btnCancel_TextChanged(object sender, EventArgs e)
+        private void txtWelririoPath_TextChanged(object sender, EventArgs e)
         {
             this.btnSave.Enabled = true;
         }
 
-        private void textBox1_TextChanged(object sender, EventArgs e)
+        private void txtProcessName_TextChanged(object sender, EventArgs e)
         {
             this.btnSave.Enabled = true;
         }
@@ -233,22 +233,22 @@ namespace CatalogWELRIRIO
             this.btnSave.Enabled = true;
         }
 
-        private void txtProcessName_TextChanged_1(object sender, EventArgs e)
+        private void txtWelririoPassword_TextChanged(object sender, EventArgs e)
         {
             this.btnSave.Enabled = true;
         }
 
-        private void textBox16_TextChanged(object sender, EventArgs e)
+        private void txtPasswordMissBooks_TextChanged(object sender, EventArgs e)
         {
             this.btnSave.Enabled = true;
         }
 
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void chkShowMissBookColumn_CheckedChanged(object sender, EventArgs e)
         {
             this.btnSave.Enabled = true;
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void btnCancel_Click(object sender, EventArgs e)
         {
             base.Close();
         }
@@ -300,11 +300,11 @@ namespace CatalogWELRIRIO
             this.txtWelririoPassword = new TextBox();
             this.label41 = new Label();
             this.btnCancel = new Button();
-            this.checkBox1 = new CheckBox();
-            this.button2 = new Button();
+            this.chkShowMissBookColumn = new CheckBox();
+            this.btnShowPassword = new Button();
             this.label11 = new Label();
-            this.textBox16 = new TextBox();
-            this.button21 = new Button();
+            this.txtPasswordMissBooks = new TextBox();
+            this.btnShowPasswordMissBooks = new Button();
             this.chkPutMissingBooksInContainer = new CheckBox();
             this.groupBox1 = new GroupBox();
             this.label8 = new Label();
@@ -350,7 +350,7 @@ namespace CatalogWELRIRIO
             this.txtWelririoPath.ReadOnly = true;
             this.txtWelririoPath.Size = new System.Drawing.Size(0xf7, 0x17);
             this.txtWelririoPath.TabIndex = 0x13;
-            this.txtWelririoPath.TextChanged += new EventHandler(this.btnCancel_TextChanged);
+            this.txtWelririoPath.TextChanged += new EventHandler(this.txtWelririoPath_TextChanged);
             this.btnBrowse.Font = new System.Drawing.Font("Trebuchet MS", 10f, FontStyle.Regular, GraphicsUnit.Point, 0xb1);
             this.btnBrowse.Location = new System.Drawing.Point(162, 22);
             this.btnBrowse.Name = "btnBrowse";
@@ -358,7 +358,7 @@ namespace CatalogWELRIRIO
             this.btnBrowse.TabIndex = 0;
             this.btnBrowse.Text = "...";
             this.btnBrowse.UseVisualStyleBackColor = true;
-            this.btnBrowse.Click += new EventHandler(this.button2_Click);
+            this.btnBrowse.Click += new EventHandler(this.btnBrowse_Click);
             this.btnTest.Font = new System.Drawing.Font("Trebuchet MS", 10f, FontStyle.Regular, GraphicsUnit.Point, 0xb1);
             this.btnTest.Location = new System.Drawing.Point(0xfb, 0x11a);
             this.btnTest.Name = "btnTest";
@@ -366,7 +366,7 @@ namespace CatalogWELRIRIO
             this.btnTest.TabIndex = 7;
             this.btnTest.Text = "Testiraj";
             this.btnTest.UseVisualStyleBackColor = true;
-            this.btnTest.Click += new EventHandler(this.button1_Click);
+            this.btnTest.Click += new EventHandler(this.btnTest_Click);
             this.btnSave.Enabled = false;
             this.btnSave.Font = new System.Drawing.Font("Trebuchet MS", 10f, FontStyle.Regular, GraphicsUnit.Point, 0xb1);
             this.btnSave.Location = new System.Drawing.Point(0x1e2, 0x11a);
@@ -375,7 +375,7 @@ namespace CatalogWELRIRIO
             this.btnSave.TabIndex = 5;
             this.btnSave.Text = "Sačuvaj";
             this.btnSave.UseVisualStyleBackColor = true;
-            this.btnSave.Click += new EventHandler(this.btnTest_Click);
+            this.btnSave.Click += new EventHandler(this.btnSave_Click);
             this.chkRunAtStartUp.AutoSize = true;
             this.chkRunAtStartUp.Font = new System.Drawing.Font("Trebuchet MS", 10f, FontStyle.Regular, GraphicsUnit.Point, 0xb1);
             this.chkRunAtStartUp.Location = new System.Drawing.Point(0x1c3, 180);
@@ -392,7 +392,7 @@ namespace CatalogWELRIRIO
             this.txtProcessName.Name = "txtProcessName";
             this.txtProcessName.Size = new System.Drawing.Size(0x8b, 0x17);
             this.txtProcessName.TabIndex = 1;
-            this.txtProcessName.TextChanged += new EventHandler(this.textBox1_TextChanged);
+            this.txtProcessName.TextChanged += new EventHandler(this.txtProcessName_TextChanged);
             this.label7.AutoSize = true;
             this.label7.Font = new System.Drawing.Font("Trebuchet MS", 10f, FontStyle.Regular, GraphicsUnit.Point, 0xb1);
             this.label7.Location = new System.Drawing.Point(0x1c3, 0x34);
@@ -406,7 +406,7 @@ namespace CatalogWELRIRIO
             this.txtWelririoPassword.Size = new System.Drawing.Size(0x8b, 0x17);
             this.txtWelririoPassword.TabIndex = 3;
             this.txtWelririoPassword.UseSystemPasswordChar = true;
-            this.txtWelririoPassword.TextChanged += new EventHandler(this.txtProcessName_TextChanged_1);
+            this.txtWelririoPassword.TextChanged += new EventHandler(this.txtWelririoPassword_TextChanged);
             this.label41.AutoSize = true;
             this.label41.Font = new System.Drawing.Font("Trebuchet MS", 10f, FontStyle.Regular, GraphicsUnit.Point, 0xb1);
             this.label41.Location = new System.Drawing.Point(0x1c3, 0x6c);
@@ -414,7 +414,7 @@ namespace CatalogWELRIRIO
             this.label41.Size = new System.Drawing.Size(0x2c, 0x11);
             this.label41.TabIndex = 20;
             this.label41.Text = "Šifra";
-            this.label41.Click += new EventHandler(this.txtProcessName_TextChanged);
+            this.label41.Click += new EventHandler(this.label41_Click);
             this.label41.DoubleClick += new EventHandler(this.label41_DoubleClick);
             this.btnCancel.DialogResult = DialogResult.Cancel;
             this.btnCancel.Font = new System.Drawing.Font("Trebuchet MS", 10f, FontStyle.Regular, GraphicsUnit.Point, 0xb1);
@@ -424,26 +424,26 @@ namespace CatalogWELRIRIO
             this.btnCancel.TabIndex = 6;
             this.btnCancel.Text = "Zatvori";
             this.btnCancel.UseVisualStyleBackColor = true;
-            this.btnCancel.Click += new EventHandler(this.button3_Click);
-            this.checkBox1.AutoSize = true;
-            this.checkBox1.Font = new System.Drawing.Font("Trebuchet MS", 10f, FontStyle.Regular, GraphicsUnit.Point, 0xb1);
-            this.checkBox1.Location = new System.Drawing.Point(0x145, 0xed);
-            this.checkBox1.Name = "checkBox1";
-            this.checkBox1.Size = new System.Drawing.Size(240, 0x15);
-            this.checkBox1.TabIndex = 4;
-            this.checkBox1.Text = "Generiši pokrivač za nedostajuće knjige";
-            this.checkBox1.UseVisualStyleBackColor = true;
-            this.checkBox1.CheckedChanged += new EventHandler(this.checkBox1_CheckedChanged);
-            this.button2.BackColor = System.Drawing.Color.Silver;
-            this.button2.FlatStyle = FlatStyle.Flat;
-            this.button2.Image = Properties.Resources.eye_icon;
-            this.button2.Location = new System.Drawing.Point(0x11b, 0x68);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(0x19, 0x17);
-            this.button2.TabIndex = 0x16;
-            this.button2.UseVisualStyleBackColor = false;
-            this.button2.MouseDown += new MouseEventHandler(this.btnTestPassword_MouseDown);
-            this.button2.MouseUp += new MouseEventHandler(this.btnTestPassword_MouseUp);
+            this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
+            this.chkShowMissBookColumn.AutoSize = true;
+            this.chkShowMissBookColumn.Font = new System.Drawing.Font("Trebuchet MS", 10f, FontStyle.Regular, GraphicsUnit.Point, 0xb1);
+            this.chkShowMissBookColumn.Location = new System.Drawing.Point(0x145, 0xed);
+            this.chkShowMissBookColumn.Name = "chkShowMissBookColumn";
+            this.chkShowMissBookColumn.Size = new System.Drawing.Size(240, 0x15);
+            this.chkShowMissBookColumn.TabIndex = 4;
+            this.chkShowMissBookColumn.Text = "Generiši pokrivač za nedostajuće knjige";
+            this.chkShowMissBookColumn.UseVisualStyleBackColor = true;
+            this.chkShowMissBookColumn.CheckedChanged += new EventHandler(this.chkShowMissBookColumn_CheckedChanged);
+            this.btnShowPassword.BackColor = System.Drawing.Color.Silver;
+            this.btnShowPassword.FlatStyle = FlatStyle.Flat;
+            this.btnShowPassword.Image = Properties.Resources.eye_icon;
+            this.btnShowPassword.Location = new System.Drawing.Point(0x11b, 0x68);
+            this.btnShowPassword.Name = "btnShowPassword";
+            this.btnShowPassword.Size = new System.Drawing.Size(0x19, 0x17);
+            this.btnShowPassword.TabIndex = 0x16;
+            this.btnShowPassword.UseVisualStyleBackColor = false;
+            this.btnShowPassword.MouseDown += new MouseEventHandler(this.btnShowPassword_MouseDown);
+            this.btnShowPassword.MouseUp += new MouseEventHandler(this.btnShowPassword_MouseUp);
             this.label11.AutoSize = true;
             this.label11.Font = new System.Drawing.Font("Trebuchet MS", 10f, FontStyle.Regular, GraphicsUnit.Point, 0xb1);
             this.label11.Location = new System.Drawing.Point(0x1c3, 0x90);
@@ -451,23 +451,23 @@ namespace CatalogWELRIRIO
             this.label11.Size = new System.Drawing.Size(0x80, 0x11);
             this.label11.TabIndex = 0x18;
             this.label11.Text = "Šifra za container";
-            this.textBox16.Font = new System.Drawing.Font("Trebuchet MS", 10f, FontStyle.Regular, GraphicsUnit.Point, 0xb1);
-            this.textBox16.Location = new System.Drawing.Point(0x134, 0x8d);
-            this.textBox16.Name = "textBox16";
-            this.textBox16.UseSystemPasswordChar = true;
-            this.textBox16.Size = new System.Drawing.Size(0x8b, 0x17);
-            this.textBox16.TabIndex = 0x17;
-            this.textBox16.TextChanged += new EventHandler(this.textBox16_TextChanged);
-            this.button21.BackColor = System.Drawing.Color.Silver;
-            this.button21.FlatStyle = FlatStyle.Flat;
-            this.button21.Image = Properties.Resources.eye_icon;
-            this.button21.Location = new System.Drawing.Point(283, 141);
-            this.button21.Name = "button21";
-            this.button21.Size = new System.Drawing.Size(25, 23);
-            this.button21.TabIndex = 22;
-            this.button21.UseVisualStyleBackColor = false;
-            this.button21.MouseDown += new MouseEventHandler(this.button21_MouseDown);
-            this.button21.MouseUp += new MouseEventHandler(this.button21_MouseUp);
+            this.txtPasswordMissBooks.Font = new System.Drawing.Font("Trebuchet MS", 10f, FontStyle.Regular, GraphicsUnit.Point, 0xb1);
+            this.txtPasswordMissBooks.Location = new System.Drawing.Point(0x134, 0x8d);
+            this.txtPasswordMissBooks.Name = "txtPasswordMissBooks";
+            this.txtPasswordMissBooks.UseSystemPasswordChar = true;
+            this.txtPasswordMissBooks.Size = new System.Drawing.Size(0x8b, 0x17);
+            this.txtPasswordMissBooks.TabIndex = 0x17;
+            this.txtPasswordMissBooks.TextChanged += new EventHandler(this.txtPasswordMissBooks_TextChanged);
+            this.btnShowPasswordMissBooks.BackColor = System.Drawing.Color.Silver;
+            this.btnShowPasswordMissBooks.FlatStyle = FlatStyle.Flat;
+            this.btnShowPasswordMissBooks.Image = Properties.Resources.eye_icon;
+            this.btnShowPasswordMissBooks.Location = new System.Drawing.Point(283, 141);
+            this.btnShowPasswordMissBooks.Name = "btnShowPasswordMissBooks";
+            this.btnShowPasswordMissBooks.Size = new System.Drawing.Size(25, 23);
+            this.btnShowPasswordMissBooks.TabIndex = 22;
+            this.btnShowPasswordMissBooks.UseVisualStyleBackColor = false;
+            this.btnShowPasswordMissBooks.MouseDown += new MouseEventHandler(this.btnShowPasswordMissBooks_MouseDown);
+            this.btnShowPasswordMissBooks.MouseUp += new MouseEventHandler(this.btnShowPasswordMissBooks_MouseUp);
             this.chkPutMissingBooksInContainer.AutoSize = true;
             this.chkPutMissingBooksInContainer.Font = new System.Drawing.Font("Trebuchet MS", 10f, FontStyle.Regular, GraphicsUnit.Point, 0xb1);
             this.chkPutMissingBooksInContainer.Location = new System.Drawing.Point(302, 208);
@@ -476,7 +476,7 @@ namespace CatalogWELRIRIO
             this.chkPutMissingBooksInContainer.TabIndex = 4;
             this.chkPutMissingBooksInContainer.Text = "Obeleži nedostajuće knjige za pakovanje";
             this.chkPutMissingBooksInContainer.UseVisualStyleBackColor = true;
-            this.chkPutMissingBooksInContainer.CheckedChanged += new EventHandler(this.checkBox1_CheckedChanged);
+            this.chkPutMissingBooksInContainer.CheckedChanged += new EventHandler(this.chkShowMissBookColumn_CheckedChanged);
             this.groupBox1.Controls.Add(this.chk1A);
             this.groupBox1.Controls.Add(this.time1AEnd);
             this.groupBox1.Controls.Add(this.time1AStart);
@@ -610,12 +610,12 @@ namespace CatalogWELRIRIO
             this.ClientSize = new System.Drawing.Size(600, 0x16e);
             base.Controls.Add(this.groupBox1);
             base.Controls.Add(this.label11);
-            base.Controls.Add(this.textBox16);
-            base.Controls.Add(this.button21);
-            base.Controls.Add(this.button2);
+            base.Controls.Add(this.txtPasswordMissBooks);
+            base.Controls.Add(this.btnShowPasswordMissBooks);
+            base.Controls.Add(this.btnShowPassword);
             base.Controls.Add(this.txtProcessName);
             base.Controls.Add(this.chkPutMissingBooksInContainer);
-            base.Controls.Add(this.checkBox1);
+            base.Controls.Add(this.chkShowMissBookColumn);
             base.Controls.Add(this.chkRunAtStartUp);
             base.Controls.Add(this.btnCancel);
             base.Controls.Add(this.btnSave);

@@ -34,7 +34,7 @@ public class ManagerTests : Kiosk
         {
             shown = Get<TextBox>(manager, "txtWelririoPath").Text + "|" + Get<TextBox>(manager, "txtProcessName").Text + "|" + Get<TextBox>(manager, "txtWelririoPassword").Text;
             Get<TextBox>(manager, "txtCommandLine").Text = "-kiosk";
-            Get<CheckBox>(manager, "checkBox1").Checked = false;
+            Get<CheckBox>(manager, "chkShowMissBookColumn").Checked = false;
             Get<CheckBox>(manager, "chkPutMissingBooksInContainer").Checked = true;
             Get<CheckBox>(manager, "chk3A").Checked = true;
             Get<DateTimePicker>(manager, "time3AStart").Value = Start3A;
@@ -57,7 +57,7 @@ public class ManagerTests : Kiosk
         frmManager again = new frmManager();
         again.Show();
         Assert.Equal("-kiosk", Get<TextBox>(again, "txtCommandLine").Text);
-        Assert.False(Get<CheckBox>(again, "checkBox1").Checked);
+        Assert.False(Get<CheckBox>(again, "chkShowMissBookColumn").Checked);
         Assert.True(Get<CheckBox>(again, "chkPutMissingBooksInContainer").Checked);
         Assert.Equal(new[] { Start3A, End3A, Start2A, End2A },
             new[] { "time3AStart", "time3AEnd", "time2AStart", "time2AEnd" }.Select(p => Get<DateTimePicker>(again, p).Value));
