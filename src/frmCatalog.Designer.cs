@@ -121,8 +121,8 @@ namespace CatalogWELRIRIO
             this.txt_AuthorName.Name = "txt_AuthorName";
             this.txt_AuthorName.Size = new System.Drawing.Size(171, 26);
             this.txt_AuthorName.TabIndex = 2;
-            this.txt_AuthorName.Click += new System.EventHandler(this.TXT_GotFocus);
-            this.txt_AuthorName.TextChanged += new System.EventHandler(this.btn_InfoClik);
+            this.txt_AuthorName.Click += new System.EventHandler(this.TXT_Click);
+            this.txt_AuthorName.TextChanged += new System.EventHandler(this.txt_AuthorName_TextChanged);
             this.txt_AuthorName.Enter += new System.EventHandler(this.TXT_Enter);
             this.txt_AuthorName.Leave += new System.EventHandler(this.txt_Out);
             // 
@@ -134,8 +134,8 @@ namespace CatalogWELRIRIO
             this.txt_BookNumber.Name = "txt_BookNumber";
             this.txt_BookNumber.Size = new System.Drawing.Size(171, 26);
             this.txt_BookNumber.TabIndex = 3;
-            this.txt_BookNumber.Click += new System.EventHandler(this.TXT_GotFocus);
-            this.txt_BookNumber.TextChanged += new System.EventHandler(this.BTN_Mange);
+            this.txt_BookNumber.Click += new System.EventHandler(this.TXT_Click);
+            this.txt_BookNumber.TextChanged += new System.EventHandler(this.txt_BookNumber_TextChanged);
             this.txt_BookNumber.Enter += new System.EventHandler(this.TXT_Enter);
             this.txt_BookNumber.Leave += new System.EventHandler(this.txt_Out);
             // 
@@ -147,8 +147,8 @@ namespace CatalogWELRIRIO
             this.txt_BookTitle.Name = "txt_BookTitle";
             this.txt_BookTitle.Size = new System.Drawing.Size(171, 26);
             this.txt_BookTitle.TabIndex = 4;
-            this.txt_BookTitle.Click += new System.EventHandler(this.TXT_GotFocus);
-            this.txt_BookTitle.TextChanged += new System.EventHandler(this.txtSch_Focus);
+            this.txt_BookTitle.Click += new System.EventHandler(this.TXT_Click);
+            this.txt_BookTitle.TextChanged += new System.EventHandler(this.txt_BookTitle_TextChanged);
             this.txt_BookTitle.Enter += new System.EventHandler(this.TXT_Enter);
             this.txt_BookTitle.Leave += new System.EventHandler(this.txt_Out);
             // 
@@ -162,8 +162,8 @@ namespace CatalogWELRIRIO
             this.lbl_BookTitle.Size = new System.Drawing.Size(70, 22);
             this.lbl_BookTitle.TabIndex = 6;
             this.lbl_BookTitle.Text = "3142422812105";
-            this.lbl_BookTitle.Click += new System.EventHandler(this.PictureBox1_Click);
-            this.lbl_BookTitle.DoubleClick += new System.EventHandler(this.button3_smth);
+            this.lbl_BookTitle.Click += new System.EventHandler(this.lbl_BookTitle_Click);
+            this.lbl_BookTitle.DoubleClick += new System.EventHandler(this.lbl_BookTitle_DoubleClick);
             // 
             // lbl_BookNumber
             // 
@@ -694,7 +694,7 @@ namespace CatalogWELRIRIO
             this.btn_Clear.TabIndex = 124;
             this.btn_Clear.Text = LiteralStrings.ResourceLookup.GetString(5166);
             this.btn_Clear.UseVisualStyleBackColor = false;
-            this.btn_Clear.Click += new System.EventHandler(this.FS_Load);
+            this.btn_Clear.Click += new System.EventHandler(this.btn_Clear_Click);
             // 
             // btn_Refresh
             // 
@@ -735,7 +735,7 @@ namespace CatalogWELRIRIO
             this.PANEL_FastSearch.Name = "PANEL_FastSearch";
             this.PANEL_FastSearch.Size = new System.Drawing.Size(953, 66);
             this.PANEL_FastSearch.TabIndex = 128;
-            this.PANEL_FastSearch.Click += new System.EventHandler(this.PANEL_KeyboardMouseLeave);
+            this.PANEL_FastSearch.Click += new System.EventHandler(this.PANEL_FastSearch_Click);
             // 
             // btn_Search
             // 

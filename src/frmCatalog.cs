@@ -192,14 +192,14 @@ namespace CatalogWELRIRIO
             foreach (DataGridViewRow DViewRow in dataGridViewBooks.Rows)
             {
                 DViewRow.DefaultCellStyle.ForeColor = Color.White;
-                foreach (DataRow DataRow in DataAccess.dataMissBooksStore.dataTableMissBooks.Rows)
+                foreach (DataRow request in DataAccess.dataMissBooksStore.dataTableMissBooks.Rows)
                 {
                     // A row turns red only when its first primary column, first secondary column
                     // and grid column 1 all equal the three stored request fields. Column 1 is
                     // read by position, so it depends on the button column sitting at index 0.
-                    if (DataRow["3142422812105"].ToString() == DViewRow.Cells[CatalogSettings.PrimaryValues[0]].Value.ToString()
-                        && DataRow["1210814181554"].ToString() == DViewRow.Cells[CatalogSettings.SecondaryValues[0]].Value.ToString()
-                        && DataRow["211342562819"].ToString() == DViewRow.Cells[1].Value.ToString()
+                    if (request["3142422812105"].ToString() == DViewRow.Cells[CatalogSettings.PrimaryValues[0]].Value.ToString()
+                        && request["1210814181554"].ToString() == DViewRow.Cells[CatalogSettings.SecondaryValues[0]].Value.ToString()
+                        && request["211342562819"].ToString() == DViewRow.Cells[1].Value.ToString()
                         )
                         DViewRow.DefaultCellStyle.ForeColor = Color.Red;
                 }
@@ -217,28 +217,28 @@ namespace CatalogWELRIRIO
         }
         void Search()
         {
-            string dummy = LiteralStrings.ResourceLookup.GetString(4176);
+            string filter = LiteralStrings.ResourceLookup.GetString(4176);
             foreach (string s in CatalogSettings.PrimaryValues)
             {
                 // Each text box becomes a prefix LIKE on the shadow columns. An empty box yields
                 // "like '%'", which matches every row, so blank fields do not narrow the result.
-                dummy += s + "144422812105" + @" like '" + Clean(txt_BookTitle.Text) + "%'        and ";
+                filter += s + "144422812105" + @" like '" + Clean(txt_BookTitle.Text) + "%'        and ";
             }
             // Dropping the last four characters removes the trailing "and " before the next group
             // is appended. If a settings list is empty, nothing was appended and this cuts into
             // the preceding text instead.
-            dummy = dummy.Substring(0, dummy.Length - 4) + @"     and ( ";
+            filter = filter.Substring(0, filter.Length - 4) + @"     and ( ";
             foreach (string s in CatalogSettings.SecondaryValues)
             {
-                dummy += s + "144422812105" + @" like '" + Clean(txt_BookNumber.Text) + "%'        and ";
+                filter += s + "144422812105" + @" like '" + Clean(txt_BookNumber.Text) + "%'        and ";
             }
-            dummy = dummy.Substring(0, dummy.Length - 4) + @"     and ( ";
+            filter = filter.Substring(0, filter.Length - 4) + @"     and ( ";
             foreach (string s in CatalogSettings.TertiaryValues)
             {
-                dummy += s + "144422812105" + @" like '" + Clean(txt_AuthorName.Text) + "%'        and ";
+                filter += s + "144422812105" + @" like '" + Clean(txt_AuthorName.Text) + "%'        and ";
             }
-            dummy = dummy.Substring(0, dummy.Length - 4) + "))";
-            dataTable.DefaultView.RowFilter = dummy;
+            filter = filter.Substring(0, filter.Length - 4) + "))";
+            dataTable.DefaultView.RowFilter = filter;
             dataGridViewBooks.DataSource = dataTable;
             for (int j = dataGridFirstColCount + 1; j < dataGridViewBooks.Columns.Count; j++)
                 dataGridViewBooks.Columns[j].Visible = false;
@@ -328,7 +328,7 @@ namespace CatalogWELRIRIO
 
         #region FastSCH
 
-        void FS_Load(object sender, EventArgs e)
+        void btn_Clear_Click(object sender, EventArgs e)
         {
             txt_BookNumber.Text = string.Empty;
             txt_BookTitle.Text = string.Empty;
@@ -337,7 +337,7 @@ namespace CatalogWELRIRIO
             
         }
 
-        void txtSch_Focus(object sender, EventArgs e)
+        void txt_BookTitle_TextChanged(object sender, EventArgs e)
         {
         }
 
@@ -374,9 +374,8 @@ namespace CatalogWELRIRIO
             // goes unnoticed.
             try
             {
-                    XElement MyString = XElement.Load(Application.StartupPath + @"\convers.xml");
-                    var MyStringArray = MyString.Elements().Select(el => el);
-                    foreach (var a in MyStringArray)
+                    XElement columnWidths = XElement.Load(Application.StartupPath + @"\convers.xml");
+                    foreach (var a in columnWidths.Elements())
                     {
                         // Each saved column is a "clmn" element whose text is the column index and
                         // whose WDT attribute is the width. An existing entry is updated in place;
@@ -384,15 +383,15 @@ namespace CatalogWELRIRIO
                         if (a.Name.LocalName == "clmn" && a.Value == e.Column.Index.ToString())
                         {
                             a.Attribute("WDT").Value = e.Column.Width.ToString();
-                            MyString.Save(Application.StartupPath + @"\convers.xml");
+                            columnWidths.Save(Application.StartupPath + @"\convers.xml");
                             return;
                         }
                     }
                     var x = new XElement("clmn" , e.Column.Index.ToString());
                     var y = new XAttribute("WDT" , e.Column.Width.ToString());
                     x.Add(y);
-                    MyString.Add(x);
-                    MyString.Save(Application.StartupPath + @"\convers.xml");
+                    columnWidths.Add(x);
+                    columnWidths.Save(Application.StartupPath + @"\convers.xml");
                 
             }
             catch
@@ -404,10 +403,9 @@ namespace CatalogWELRIRIO
         {
             // Unlike the handler that saves widths, this load has no try block. A missing or
             // malformed convers.xml throws here.
-            XElement MyString = XElement.Load(Application.StartupPath + @"\convers.xml");
-            var MyStringArray = MyString.Elements().Select(el => el);
+            XElement columnWidths = XElement.Load(Application.StartupPath + @"\convers.xml");
 
-            foreach (var a in MyStringArray)
+            foreach (var a in columnWidths.Elements())
             {
                 
                 if (a.Name.LocalName == "clmn")
@@ -548,7 +546,7 @@ namespace CatalogWELRIRIO
             RefreshWelririoWindows();
         }
 
-        void button3_smth(object sender, EventArgs e)
+        void lbl_BookTitle_DoubleClick(object sender, EventArgs e)
         {
             txt_BookNumber.UseSystemPasswordChar = !txt_BookNumber.UseSystemPasswordChar;
             txt_BookTitle.UseSystemPasswordChar = !txt_BookTitle.UseSystemPasswordChar;
@@ -558,7 +556,7 @@ namespace CatalogWELRIRIO
 
 
 
-        void BTN_Mange(object sender, EventArgs e)
+        void txt_BookNumber_TextChanged(object sender, EventArgs e)
         {
             // Handled on TextChanged: typing the exact management password into the number box
             // clears the box and opens the manager. If the manager returns OK, the table is
@@ -576,11 +574,11 @@ namespace CatalogWELRIRIO
                 }
             }
         }
-        void PANEL_KeyboardMouseLeave(object sender, EventArgs e)
+        void PANEL_FastSearch_Click(object sender, EventArgs e)
         {
             PANEL_Keyboard.Visible = false;
         }
-        void TXT_GotFocus(object sender, EventArgs e)
+        void TXT_Click(object sender, EventArgs e)
         {
             PANEL_Keyboard.Visible = true;
         }
@@ -637,7 +635,7 @@ namespace CatalogWELRIRIO
             DataAccess.dataMissBooksStore.Insert_MissBook(BN, dataGridViewBooks[1, Cell.RowIndex].Value.ToString(), TN);
         }
 
-        void btn_InfoClik(object sender, EventArgs e)
+        void txt_AuthorName_TextChanged(object sender, EventArgs e)
         {
             // Handled on TextChanged: typing the exact requests password into the author box
             // clears it and opens the requests screen. Colours are recomputed afterwards because
@@ -724,7 +722,7 @@ namespace CatalogWELRIRIO
 
 
         }
-        void PictureBox1_Click(object sender, EventArgs e)
+        void lbl_BookTitle_Click(object sender, EventArgs e)
         {
         }
         protected override void Dispose(bool disposing)
