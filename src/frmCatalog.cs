@@ -48,10 +48,10 @@ namespace CatalogWELRIRIO
         #region
         void FillWorkSheet()
         {
-            btn_Refresh.Visible = CatalogSettings.GetBackupKey().Length > 0;
-            dataGridViewBooks.AllowUserToResizeColumns = CatalogSettings.SecondFlag;
-            missBookColumn.Visible = CatalogSettings.FirstFlag;
-            dataAdapter.SelectCommand.CommandText = CatalogSettings.GetCredential();
+            btn_Refresh.Visible = CatalogSettings.GetListQuery().Length > 0;
+            dataGridViewBooks.AllowUserToResizeColumns = CatalogSettings.AllowResizeColumns;
+            missBookColumn.Visible = CatalogSettings.ShowMissBookColumn;
+            dataAdapter.SelectCommand.CommandText = CatalogSettings.GetCatalogQuery();
             btn_Search.Visible = isSearchVisible = true;
             try
             {
@@ -60,7 +60,7 @@ namespace CatalogWELRIRIO
                 // visible source columns end.
                 dataGridFirstColCount = dataTable.Columns.Count;
 
-                foreach (string s1 in CatalogSettings.SecondaryValues)
+                foreach (string s1 in CatalogSettings.ElemColumns)
                 {
                     // Shadow columns are named by appending the same suffix to the source column
                     // name. Search() and the hiding loop both rely on that exact suffix, so it
@@ -72,7 +72,7 @@ namespace CatalogWELRIRIO
                 }
                 foreach (DataRow ro in dataTable.Rows)
                 {
-                    foreach (string s1 in CatalogSettings.SecondaryValues)
+                    foreach (string s1 in CatalogSettings.ElemColumns)
                     {
                         // Each shadow column holds the source value with every "-" and every "م"
                         // removed, so "12-3م" is stored as "123". Search() filters on these
@@ -84,7 +84,7 @@ namespace CatalogWELRIRIO
 
                 }
 
-                foreach (string s1 in CatalogSettings.PrimaryValues)
+                foreach (string s1 in CatalogSettings.FixColumns)
                 {
                     
                     DataColumn cl = new DataColumn(s1 + "144422812105", typeof(System.String));
@@ -93,14 +93,14 @@ namespace CatalogWELRIRIO
                 }
                 foreach (DataRow ro in dataTable.Rows)
                 {
-                    foreach (string s1 in CatalogSettings.PrimaryValues)
+                    foreach (string s1 in CatalogSettings.FixColumns)
                     {
                         ro[s1 + "144422812105"] = ro[s1].ToString().Replace("-", "").Replace("م", "");
                     }
 
 
                 }
-                foreach (string s1 in CatalogSettings.TertiaryValues)
+                foreach (string s1 in CatalogSettings.VarColumns)
                 {
                   
                     DataColumn cl = new DataColumn(s1 + "144422812105", typeof(System.String));
@@ -109,7 +109,7 @@ namespace CatalogWELRIRIO
                 }
                 foreach (DataRow ro in dataTable.Rows)
                 {
-                    foreach (string s1 in CatalogSettings.TertiaryValues)
+                    foreach (string s1 in CatalogSettings.VarColumns)
                     {
                         ro[s1 + "144422812105"] = ro[s1].ToString().Replace("-", "").Replace("م", "");
                     }
@@ -194,11 +194,11 @@ namespace CatalogWELRIRIO
                 DViewRow.DefaultCellStyle.ForeColor = Color.White;
                 foreach (DataRow request in DataAccess.dataMissBooksStore.dataTableMissBooks.Rows)
                 {
-                    // A row turns red only when its first primary column, first secondary column
+                    // A row turns red only when its first fixed column, first element column
                     // and grid column 1 all equal the three stored request fields. Column 1 is
                     // read by position, so it depends on the button column sitting at index 0.
-                    if (request["3142422812105"].ToString() == DViewRow.Cells[CatalogSettings.PrimaryValues[0]].Value.ToString()
-                        && request["1210814181554"].ToString() == DViewRow.Cells[CatalogSettings.SecondaryValues[0]].Value.ToString()
+                    if (request["3142422812105"].ToString() == DViewRow.Cells[CatalogSettings.FixColumns[0]].Value.ToString()
+                        && request["1210814181554"].ToString() == DViewRow.Cells[CatalogSettings.ElemColumns[0]].Value.ToString()
                         && request["211342562819"].ToString() == DViewRow.Cells[1].Value.ToString()
                         )
                         DViewRow.DefaultCellStyle.ForeColor = Color.Red;
@@ -218,7 +218,7 @@ namespace CatalogWELRIRIO
         void Search()
         {
             string filter = LiteralStrings.ResourceLookup.GetString(4176);
-            foreach (string s in CatalogSettings.PrimaryValues)
+            foreach (string s in CatalogSettings.FixColumns)
             {
                 // Each text box becomes a prefix LIKE on the shadow columns. An empty box yields
                 // "like '%'", which matches every row, so blank fields do not narrow the result.
@@ -228,12 +228,12 @@ namespace CatalogWELRIRIO
             // is appended. If a settings list is empty, nothing was appended and this cuts into
             // the preceding text instead.
             filter = filter.Substring(0, filter.Length - 4) + @"     and ( ";
-            foreach (string s in CatalogSettings.SecondaryValues)
+            foreach (string s in CatalogSettings.ElemColumns)
             {
                 filter += s + "144422812105" + @" like '" + Clean(txt_BookNumber.Text) + "%'        and ";
             }
             filter = filter.Substring(0, filter.Length - 4) + @"     and ( ";
-            foreach (string s in CatalogSettings.TertiaryValues)
+            foreach (string s in CatalogSettings.VarColumns)
             {
                 filter += s + "144422812105" + @" like '" + Clean(txt_AuthorName.Text) + "%'        and ";
             }
@@ -428,7 +428,7 @@ namespace CatalogWELRIRIO
 
         void btn_RefreshClick(object sender, EventArgs e)
         {
-            dataAdapter.SelectCommand.CommandText = CatalogSettings.GetBackupKey();
+            dataAdapter.SelectCommand.CommandText = CatalogSettings.GetListQuery();
             DataTable d = new DataTable();
             dataAdapter.Fill(d);
             dataGridViewBooks.DataSource = d;
@@ -595,19 +595,19 @@ namespace CatalogWELRIRIO
                 On_MissBookClik(dataGridViewBooks[e.ColumnIndex, e.RowIndex]);
                 return;
             }
-            foreach (string s1 in CatalogSettings.SecondaryValues)
+            foreach (string s1 in CatalogSettings.ElemColumns)
             {
                 if (dataGridViewBooks.Columns[e.ColumnIndex].HeaderText == s1)
                     txt_BookNumber.Text =
                         dataGridViewBooks[e.ColumnIndex, e.RowIndex].Value.ToString().Replace("-", "").Replace("م", "");
             }
-            foreach (string s1 in CatalogSettings.PrimaryValues)
+            foreach (string s1 in CatalogSettings.FixColumns)
             {
                 if (dataGridViewBooks.Columns[e.ColumnIndex].HeaderText == s1)
                     txt_BookTitle.Text =
                         dataGridViewBooks[e.ColumnIndex, e.RowIndex].Value.ToString().Replace("-", "").Replace("م", "");
             }
-            foreach (string s1 in CatalogSettings.TertiaryValues)
+            foreach (string s1 in CatalogSettings.VarColumns)
             {
                 if (dataGridViewBooks.Columns[e.ColumnIndex].HeaderText == s1)
                     txt_AuthorName.Text =
@@ -616,8 +616,8 @@ namespace CatalogWELRIRIO
         }
         void On_MissBookClik(DataGridViewCell Cell)
         {
-            string BN = dataGridViewBooks[CatalogSettings.PrimaryValues[0], Cell.RowIndex].Value.ToString();
-            string TN = dataGridViewBooks[CatalogSettings.SecondaryValues[0], Cell.RowIndex].Value.ToString();
+            string BN = dataGridViewBooks[CatalogSettings.FixColumns[0], Cell.RowIndex].Value.ToString();
+            string TN = dataGridViewBooks[CatalogSettings.ElemColumns[0], Cell.RowIndex].Value.ToString();
             string strFullMsg = "هل تريد تسجيل طلب للكتاب رقم : " + BN;
             if (TN.Length > 0)
                 strFullMsg += " بعنوان : " + TN;

@@ -66,15 +66,15 @@ namespace CatalogWELRIRIO
             CatalogSettings.WelririoProcessName = txtProcessName.Text;
             CatalogSettings.Password = txtWelririoPassword.Text;
             CatalogSettings.PasswordMissBooks = txtPasswordMissBooks.Text;
-            CatalogSettings.SecondFlag = chkPutMissingBooksInContainer.Checked;
-            CatalogSettings.FirstFlag = chkShowMissBookColumn.Checked;
+            CatalogSettings.AllowResizeColumns = chkPutMissingBooksInContainer.Checked;
+            CatalogSettings.ShowMissBookColumn = chkShowMissBookColumn.Checked;
             CatalogSettings.SaveSetting(CatalogSettings.WelririoPath, "WelririoPath");
             CatalogSettings.SaveSetting(CatalogSettings.WelririoArguments, "WelririoArguments");
             CatalogSettings.SaveSetting(CatalogSettings.WelririoProcessName, "WelririoProcessName");
             CatalogSettings.SaveSetting(CatalogSettings.Password, "Password");
             CatalogSettings.SaveSetting(CatalogSettings.PasswordMissBooks, "PasswordMissBooks");
-            CatalogSettings.SaveSetting(CatalogSettings.SecondFlag, "Disable3A");
-            CatalogSettings.SaveSetting(CatalogSettings.FirstFlag, "FirstFlag");
+            CatalogSettings.SaveSetting(CatalogSettings.AllowResizeColumns, "Disable3A");
+            CatalogSettings.SaveSetting(CatalogSettings.ShowMissBookColumn, "FirstFlag");
             CatalogSettings.DateRanges.Clear();
             if (chk3A.Checked)
             {
@@ -145,8 +145,8 @@ namespace CatalogWELRIRIO
             this.txtProcessName.Text = CatalogSettings.WelririoProcessName;
             this.txtWelririoPassword.Text = CatalogSettings.Password;
             this.txtPasswordMissBooks.Text = CatalogSettings.PasswordMissBooks;
-            this.chkShowMissBookColumn.Checked = CatalogSettings.FirstFlag;
-            this.chkPutMissingBooksInContainer.Checked = CatalogSettings.SecondFlag;
+            this.chkShowMissBookColumn.Checked = CatalogSettings.ShowMissBookColumn;
+            this.chkPutMissingBooksInContainer.Checked = CatalogSettings.AllowResizeColumns;
             int num = 0;
             foreach (DateTime[] timeArray in CatalogSettings.DateRanges)
             {

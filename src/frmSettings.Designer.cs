@@ -116,7 +116,7 @@ namespace CatalogWELRIRIO {
             }
             query = query.Substring(0, query.Length - LiteralStrings.ResourceLookup.GetString(2806).Length);
             query = query + LiteralStrings.ResourceLookup.GetString(2818) + this.cboExtName.Text + LiteralStrings.ResourceLookup.GetString(2836);
-            CatalogSettings.SetCredential(query);
+            CatalogSettings.SetCatalogQuery(query);
             
             query = LiteralStrings.ResourceLookup.GetString(2786);
             bool hasListColumns = false;
@@ -129,30 +129,30 @@ namespace CatalogWELRIRIO {
             if (!hasListColumns) {
                 query = string.Empty;
             }
-            CatalogSettings.SetBackupKey(query);
+            CatalogSettings.SetListQuery(query);
             
             DatabaseSettings.Database.LayoutPath = this.layoutPath;
             
-            CatalogSettings.SecondaryValues.Clear();
-            CatalogSettings.PrimaryValues.Clear();
-            CatalogSettings.TertiaryValues.Clear();
+            CatalogSettings.ElemColumns.Clear();
+            CatalogSettings.FixColumns.Clear();
+            CatalogSettings.VarColumns.Clear();
             foreach (string name in fixNames) {
-                CatalogSettings.PrimaryValues.Add(name);
+                CatalogSettings.FixColumns.Add(name);
             }
             foreach (string name in elemNames) {
-                CatalogSettings.SecondaryValues.Add(name);
+                CatalogSettings.ElemColumns.Add(name);
             }
             foreach (string name in varNames) {
-                CatalogSettings.TertiaryValues.Add(name);
+                CatalogSettings.VarColumns.Add(name);
             }
             
             CatalogSettings.SaveSetting(DatabaseSettings.Database.Provider, LiteralStrings.ResourceLookup.GetString(2866));
             CatalogSettings.SaveSetting(DatabaseSettings.Database.LayoutPath, LiteralStrings.ResourceLookup.GetString(2886));
-            CatalogSettings.SaveSetting(CatalogSettings.GetCredential(), LiteralStrings.ResourceLookup.GetString(2910));
-            CatalogSettings.SaveSetting(CatalogSettings.GetBackupKey(), LiteralStrings.ResourceLookup.GetString(2934));
-            CatalogSettings.SaveSetting(CatalogSettings.SecondaryValues, LiteralStrings.ResourceLookup.GetString(2974));
-            CatalogSettings.SaveSetting(CatalogSettings.PrimaryValues, LiteralStrings.ResourceLookup.GetString(3012));
-            CatalogSettings.SaveSetting(CatalogSettings.TertiaryValues, LiteralStrings.ResourceLookup.GetString(3046));
+            CatalogSettings.SaveSetting(CatalogSettings.GetCatalogQuery(), LiteralStrings.ResourceLookup.GetString(2910));
+            CatalogSettings.SaveSetting(CatalogSettings.GetListQuery(), LiteralStrings.ResourceLookup.GetString(2934));
+            CatalogSettings.SaveSetting(CatalogSettings.ElemColumns, LiteralStrings.ResourceLookup.GetString(2974));
+            CatalogSettings.SaveSetting(CatalogSettings.FixColumns, LiteralStrings.ResourceLookup.GetString(3012));
+            CatalogSettings.SaveSetting(CatalogSettings.VarColumns, LiteralStrings.ResourceLookup.GetString(3046));
             
             MessageBox.Show(LiteralStrings.ResourceLookup.GetString(3074));
             this.DialogResult = DialogResult.OK;

@@ -23,7 +23,7 @@ public class CatalogTests : Kiosk
         Assert.Equal("123", grid["number144422812105", 0].Value);
         Assert.StartsWith("3", Get<Label>(grid.FindForm(), "BookCountLabel").Text);
 
-        CatalogSettings.FirstFlag = false;
+        CatalogSettings.ShowMissBookColumn = false;
         Assert.False(Get<DataGridView>(Open(), "dataGridViewBooks").Columns[0].Visible);
     }
 
@@ -32,8 +32,8 @@ public class CatalogTests : Kiosk
     [InlineData("SELECT * FROM books", "Data Source=")]
     public void FailedQueryLeavesTheCatalogOpenAndEmpty(string query, string connection)
     {
-        CatalogSettings.SetCredential(query);
-        CatalogSettings.SetBackupKey("SELECT name FROM lists");
+        CatalogSettings.SetCatalogQuery(query);
+        CatalogSettings.SetListQuery("SELECT name FROM lists");
         if (connection != null)
             DatabaseSettings.Database.Connection.ConnectionString = connection;
 
@@ -59,7 +59,7 @@ public class CatalogTests : Kiosk
     [Fact]
     public void ChangedColumnWidthIsKeptForTheNextCatalog()
     {
-        CatalogSettings.SecondFlag = true;
+        CatalogSettings.AllowResizeColumns = true;
         DataGridView grid = Get<DataGridView>(Open(), "dataGridViewBooks");
         Assert.True(grid.AllowUserToResizeColumns);
 
@@ -78,7 +78,7 @@ public class CatalogTests : Kiosk
     {
         Assert.False(Get<Button>(Open(), "btn_Refresh").Visible);
 
-        CatalogSettings.SetBackupKey("SELECT name FROM lists");
+        CatalogSettings.SetListQuery("SELECT name FROM lists");
         frmCatalog catalog = Open();
         Button list = Get<Button>(catalog, "btn_Refresh");
         Assert.True(list.Visible);
@@ -109,7 +109,7 @@ public class CatalogTests : Kiosk
     public void CatalogIsFilledAnewAfterTheManagerClosesWithOk()
     {
         frmCatalog catalog = Open();
-        CatalogSettings.SetCredential("SELECT * FROM books WHERE author = 'Ali'");
+        CatalogSettings.SetCatalogQuery("SELECT * FROM books WHERE author = 'Ali'");
         WhenShown<frmManager>(manager =>
         {
             Get<TextBox>(manager, "txtCommandLine").Text += " ";

@@ -37,16 +37,16 @@ public class Kiosk : IDisposable
         }
         DatabaseSettings.Database.Connection.Close();
         DatabaseSettings.Database.Connection.ConnectionString = "Data Source=" + file;
-        CatalogSettings.SetCredential("SELECT * FROM books");
-        CatalogSettings.SetBackupKey("");
-        CatalogSettings.PrimaryValues = new List<string> { "number" };
-        CatalogSettings.SecondaryValues = new List<string> { "title" };
-        CatalogSettings.TertiaryValues = new List<string> { "author" };
+        CatalogSettings.SetCatalogQuery("SELECT * FROM books");
+        CatalogSettings.SetListQuery("");
+        CatalogSettings.FixColumns = new List<string> { "number" };
+        CatalogSettings.ElemColumns = new List<string> { "title" };
+        CatalogSettings.VarColumns = new List<string> { "author" };
         CatalogSettings.Password = Password;
         CatalogSettings.PasswordMissBooks = PasswordMissBooks;
         CatalogSettings.WelririoProcessName = "";
-        CatalogSettings.FirstFlag = true;
-        CatalogSettings.SecondFlag = false;
+        CatalogSettings.ShowMissBookColumn = true;
+        CatalogSettings.AllowResizeColumns = false;
         CatalogSettings.DateRanges = new List<DateTime[]>();
         File.Delete(Path.Combine(Dir, "missbooks.xml"));
         File.WriteAllText(Path.Combine(Dir, "convers.xml"), "<columns />");

@@ -136,8 +136,8 @@ public class ManagerTests : Kiosk
         Assert.Equal(3, Get<CheckedListBox>(settings, "lstVarColumns").Items.Count);
         string separator = ResourceLookup.GetString(2806);
         Assert.Equal(ResourceLookup.GetString(2786) + "code" + separator + "title" + separator + "author" + separator + "pages"
-            + ResourceLookup.GetString(2818) + ResourceLookup.GetString(2836), CatalogSettings.GetCredential());
-        Assert.Equal(ResourceLookup.GetString(2786) + "name" + ResourceLookup.GetString(2844) + ResourceLookup.GetString(2860), CatalogSettings.GetBackupKey());
-        Assert.Equal(new[] { "code", "title", "author" }, CatalogSettings.PrimaryValues.Concat(CatalogSettings.SecondaryValues).Concat(CatalogSettings.TertiaryValues));
+            + ResourceLookup.GetString(2818) + ResourceLookup.GetString(2836), CatalogSettings.GetCatalogQuery());
+        Assert.Equal(ResourceLookup.GetString(2786) + "name" + ResourceLookup.GetString(2844) + ResourceLookup.GetString(2860), CatalogSettings.GetListQuery());
+        Assert.Equal(new[] { "code", "title", "author" }, CatalogSettings.FixColumns.Concat(CatalogSettings.ElemColumns).Concat(CatalogSettings.VarColumns));
     }
 }

@@ -18,19 +18,19 @@ namespace CatalogWELRIRIO.Config
         public static string WelririoProcessName = ReadString("WelririoProcessName");
         public static string Password = ReadString("Password");
         public static string PasswordMissBooks = ReadString("PasswordMissBooks");
-        public static bool FirstFlag = ReadString("FirstFlag") == bool.TrueString;
-        public static bool SecondFlag = ReadString("Disable3A") == bool.TrueString;
-        public static List<string> PrimaryValues = ReadList(LiteralStrings.ResourceLookup.GetString(3012));
-        public static List<string> SecondaryValues = ReadList(LiteralStrings.ResourceLookup.GetString(2974));
-        public static List<string> TertiaryValues = ReadList(LiteralStrings.ResourceLookup.GetString(3046));
+        public static bool ShowMissBookColumn = ReadString("FirstFlag") == bool.TrueString;
+        public static bool AllowResizeColumns = ReadString("Disable3A") == bool.TrueString;
+        public static List<string> FixColumns = ReadList(LiteralStrings.ResourceLookup.GetString(3012));
+        public static List<string> ElemColumns = ReadList(LiteralStrings.ResourceLookup.GetString(2974));
+        public static List<string> VarColumns = ReadList(LiteralStrings.ResourceLookup.GetString(3046));
         public static List<DateTime[]> DateRanges = ReadDateRanges("timePeriods");
-        static string credential = ReadString(LiteralStrings.ResourceLookup.GetString(2910));
-        static string backupKey = ReadString(LiteralStrings.ResourceLookup.GetString(2934));
+        static string catalogQuery = ReadString(LiteralStrings.ResourceLookup.GetString(2910));
+        static string listQuery = ReadString(LiteralStrings.ResourceLookup.GetString(2934));
 
-        public static string GetCredential() { return credential; }
-        public static void SetCredential(string value) { credential = value; }
-        public static string GetBackupKey() { return backupKey; }
-        public static void SetBackupKey(string value) { backupKey = value; }
+        public static string GetCatalogQuery() { return catalogQuery; }
+        public static void SetCatalogQuery(string value) { catalogQuery = value; }
+        public static string GetListQuery() { return listQuery; }
+        public static void SetListQuery(string value) { listQuery = value; }
 
         public static string ReadString(string name)
         {

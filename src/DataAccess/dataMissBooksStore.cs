@@ -7,8 +7,8 @@ namespace CatalogWELRIRIO.DataAccess
 {
     /// <summary>
     /// The requests for missing books, kept in missbooks.xml beside the program. frmCatalog adds
-    /// the table's four columns: first primary value, first secondary value, first grid column
-    /// value and the time of the request.
+    /// the table's four columns: first fixed column value, first element column value, first grid
+    /// column value and the time of the request.
     /// </summary>
     public static class dataMissBooksStore
     {
@@ -26,9 +26,9 @@ namespace CatalogWELRIRIO.DataAccess
                 dataTableMissBooks.ReadXml(FileName);
         }
 
-        public static void Insert_MissBook(string primaryValue, string firstColumnValue, string secondaryValue)
+        public static void Insert_MissBook(string fixValue, string firstColumnValue, string elemValue)
         {
-            dataTableMissBooks.Rows.Add(primaryValue, secondaryValue, firstColumnValue, DateTime.Now.ToString());
+            dataTableMissBooks.Rows.Add(fixValue, elemValue, firstColumnValue, DateTime.Now.ToString());
             SaveMissBooks();
         }
 
